@@ -1,0 +1,610 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Each part pairs an index field with an array of variant objects; the index picks the one variant
+/// left active and the others are hidden.
+/// </summary>
+public class CarPartSelector : MonoBehaviour
+{
+
+		/// <summary>
+		/// Each index must stay within 0 and its array's Length minus one, or the matching Show
+		/// method throws when it indexes the array.
+		/// </summary>
+		public int ColorNumber;
+		public int WheelaNumber;
+		public int WheelbNumber;
+		public int WheelcNumber;
+		public int WheeldNumber;
+		public int BalNumber;
+		public int EzoNumber;
+		public int GlassNumber;
+		public int LabelNumber;
+		public int PackingNumber;
+		public int DashboardNumber;
+		public int GlassoNumber;
+
+	/// <summary>
+	/// Every array needs at least one element; with an empty array Show indexes position 0 and
+	/// throws, and Back sets the index to -1.
+	/// </summary>
+	public GameObject[] Colors;
+	public GameObject[] Wheelas;
+	public GameObject[] Wheelbs;
+	public GameObject[] Wheelcs;
+	public GameObject[] Wheelds;
+	public GameObject[] Bals;
+	public GameObject[] Ezos;
+	public GameObject[] Glasss;
+	public GameObject[] Labels;
+	public GameObject[] Packings;
+	public GameObject[] Dashboards;
+	public GameObject[] Glassos;
+
+
+
+		/// <summary>
+		/// Load must run before Show for each part so the saved index, not the Inspector value,
+		/// picks the variant shown at start.
+		/// </summary>
+		void Start () {
+
+// A part never saved reads back 0, so a first run shows the first variant of every part.
+LoadColor();
+ShowColors();
+LoadWheela();
+ShowWheelas();
+LoadWheelb();
+ShowWheelbs();
+LoadWheelc();
+ShowWheelcs();
+LoadWheeld();
+ShowWheelds();
+LoadBal();
+ShowBals();
+LoadEzo();
+ShowEzos();
+LoadGlass();
+ShowGlasss();
+LoadLabel();
+ShowLabels();
+LoadPacking();
+ShowPackings();
+LoadDashboard();
+ShowDashboards();
+LoadGlasso();
+ShowGlassos();
+
+
+		}
+
+
+    /// <summary>
+    /// Only this call writes the colour index to PlayerPrefs; Next and Back change it in memory, so
+    /// an unsaved choice is lost on the next start.
+    /// </summary>
+    public void SelectColor()
+    {
+        PlayerPrefs.SetInt("ColorNumber", ColorNumber);
+    }
+
+    /// <summary>
+    /// The stored value is used as is; a value saved when the array was longer than it is now makes
+    /// ShowColors throw.
+    /// </summary>
+    public void LoadColor()
+    {
+        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+    }
+
+    /// <summary>
+    /// Steps forward and wraps from the last variant to the first, e.g. with 3 colours, 2 becomes
+    /// 0.
+    /// </summary>
+    public void NextColor()
+    {
+        ColorNumber++;
+        if (ColorNumber >= Colors.Length)
+        {
+            ColorNumber = 0;
+        }
+
+        ShowColors();
+    }
+
+    /// <summary>
+    /// Steps back and wraps from the first variant to the last, e.g. with 3 colours, 0 becomes 2.
+    /// </summary>
+    public void BackColor()
+    {
+        ColorNumber--;
+        if (ColorNumber < 0)
+        {
+            ColorNumber = Colors.Length - 1;
+        }
+
+        ShowColors();
+    }
+
+    /// <summary>
+    /// Hides every variant first, then shows the chosen one, so exactly one stays visible whatever
+    /// was active before.
+    /// </summary>
+    public void ShowColors()
+    {
+        for (int i = 0; i < Colors.Length; i++)
+        {
+            Colors[i].SetActive(false);
+        }
+
+        Colors[ColorNumber].SetActive(true);
+    }
+
+
+    /// <summary>
+    /// The four wheel slots are stored under separate keys, so each wheel keeps its own choice.
+    /// </summary>
+    public void SelectWheela()
+    {
+        PlayerPrefs.SetInt("WheelaNumber", WheelaNumber);
+    }
+
+    public void LoadWheela()
+    {
+        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+    }
+
+    public void NextWheela()
+    {
+        WheelaNumber++;
+        if (WheelaNumber >= Wheelas.Length)
+        {
+            WheelaNumber = 0;
+        }
+
+        ShowWheelas();
+    }
+
+    public void BackWheela()
+    {
+        WheelaNumber--;
+        if (WheelaNumber < 0)
+        {
+            WheelaNumber = Wheelas.Length - 1;
+        }
+
+        ShowWheelas();
+    }
+
+    public void ShowWheelas()
+    {
+        for (int i = 0; i < Wheelas.Length; i++)
+        {
+            Wheelas[i].SetActive(false);
+        }
+
+        // An index out of range throws here, after the loop has hidden every wheel variant.
+        Wheelas[WheelaNumber].SetActive(true);
+    }
+
+    public void SelectWheelb()
+    {
+        PlayerPrefs.SetInt("WheelbNumber", WheelbNumber);
+    }
+
+    public void LoadWheelb()
+    {
+        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+    }
+
+    public void NextWheelb()
+    {
+        WheelbNumber++;
+        if (WheelbNumber >= Wheelbs.Length)
+        {
+            WheelbNumber = 0;
+        }
+
+        ShowWheelbs();
+    }
+
+    public void BackWheelb()
+    {
+        WheelbNumber--;
+        if (WheelbNumber < 0)
+        {
+            WheelbNumber = Wheelbs.Length - 1;
+        }
+
+        ShowWheelbs();
+    }
+
+    public void ShowWheelbs()
+    {
+        for (int i = 0; i < Wheelbs.Length; i++)
+        {
+            Wheelbs[i].SetActive(false);
+        }
+
+        Wheelbs[WheelbNumber].SetActive(true);
+    }
+
+    public void SelectWheelc()
+    {
+        PlayerPrefs.SetInt("WheelcNumber", WheelcNumber);
+    }
+
+    public void LoadWheelc()
+    {
+        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+    }
+
+    public void NextWheelc()
+    {
+        WheelcNumber++;
+        if (WheelcNumber >= Wheelcs.Length)
+        {
+            WheelcNumber = 0;
+        }
+
+        ShowWheelcs();
+    }
+
+    public void BackWheelc()
+    {
+        WheelcNumber--;
+        if (WheelcNumber < 0)
+        {
+            WheelcNumber = Wheelcs.Length - 1;
+        }
+
+        ShowWheelcs();
+    }
+
+    public void ShowWheelcs()
+    {
+        for (int i = 0; i < Wheelcs.Length; i++)
+        {
+            Wheelcs[i].SetActive(false);
+        }
+
+        Wheelcs[WheelcNumber].SetActive(true);
+    }
+
+    public void SelectWheeld()
+    {
+        PlayerPrefs.SetInt("WheeldNumber", WheeldNumber);
+    }
+
+    public void LoadWheeld()
+    {
+        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+    }
+
+    public void NextWheeld()
+    {
+        WheeldNumber++;
+        if (WheeldNumber >= Wheelds.Length)
+        {
+            WheeldNumber = 0;
+        }
+
+        ShowWheelds();
+    }
+
+    public void BackWheeld()
+    {
+        WheeldNumber--;
+        if (WheeldNumber < 0)
+        {
+            WheeldNumber = Wheelds.Length - 1;
+        }
+
+        ShowWheelds();
+    }
+
+    public void ShowWheelds()
+    {
+        for (int i = 0; i < Wheelds.Length; i++)
+        {
+            Wheelds[i].SetActive(false);
+        }
+
+        Wheelds[WheeldNumber].SetActive(true);
+    }
+
+    public void SelectBal()
+    {
+        PlayerPrefs.SetInt("BalNumber", BalNumber);
+    }
+
+    public void LoadBal()
+    {
+        BalNumber = PlayerPrefs.GetInt("BalNumber");
+    }
+
+    public void NextBal()
+    {
+        BalNumber++;
+        if (BalNumber >= Bals.Length)
+        {
+            BalNumber = 0;
+        }
+
+        ShowBals();
+    }
+
+    public void BackBal()
+    {
+        BalNumber--;
+        if (BalNumber < 0)
+        {
+            BalNumber = Bals.Length - 1;
+        }
+
+        ShowBals();
+    }
+
+    public void ShowBals()
+    {
+        for (int i = 0; i < Bals.Length; i++)
+        {
+            Bals[i].SetActive(false);
+        }
+
+        Bals[BalNumber].SetActive(true);
+    }
+
+    public void SelectEzo()
+    {
+        PlayerPrefs.SetInt("EzoNumber", EzoNumber);
+    }
+
+    public void LoadEzo()
+    {
+        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+    }
+
+    public void NextEzo()
+    {
+        EzoNumber++;
+        if (EzoNumber >= Ezos.Length)
+        {
+            EzoNumber = 0;
+        }
+
+        ShowEzos();
+    }
+
+    public void BackEzo()
+    {
+        EzoNumber--;
+        if (EzoNumber < 0)
+        {
+            EzoNumber = Ezos.Length - 1;
+        }
+
+        ShowEzos();
+    }
+
+    public void ShowEzos()
+    {
+        for (int i = 0; i < Ezos.Length; i++)
+        {
+            Ezos[i].SetActive(false);
+        }
+
+        Ezos[EzoNumber].SetActive(true);
+    }
+
+    public void SelectGlass()
+    {
+        PlayerPrefs.SetInt("GlassNumber", GlassNumber);
+    }
+
+    public void LoadGlass()
+    {
+        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+    }
+
+    public void NextGlass()
+    {
+        GlassNumber++;
+        if (GlassNumber >= Glasss.Length)
+        {
+            GlassNumber = 0;
+        }
+
+        ShowGlasss();
+    }
+
+    public void BackGlass()
+    {
+        GlassNumber--;
+        if (GlassNumber < 0)
+        {
+            GlassNumber = Glasss.Length - 1;
+        }
+
+        ShowGlasss();
+    }
+
+    public void ShowGlasss()
+    {
+        for (int i = 0; i < Glasss.Length; i++)
+        {
+            Glasss[i].SetActive(false);
+        }
+
+        Glasss[GlassNumber].SetActive(true);
+    }
+
+    public void SelectLabel()
+    {
+        PlayerPrefs.SetInt("LabelNumber", LabelNumber);
+    }
+
+    public void LoadLabel()
+    {
+        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+    }
+
+    public void NextLabel()
+    {
+        LabelNumber++;
+        if (LabelNumber >= Labels.Length)
+        {
+            LabelNumber = 0;
+        }
+
+        ShowLabels();
+    }
+
+    public void BackLabel()
+    {
+        LabelNumber--;
+        if (LabelNumber < 0)
+        {
+            LabelNumber = Labels.Length - 1;
+        }
+
+        ShowLabels();
+    }
+
+    public void ShowLabels()
+    {
+        for (int i = 0; i < Labels.Length; i++)
+        {
+            Labels[i].SetActive(false);
+        }
+
+        Labels[LabelNumber].SetActive(true);
+    }
+
+    public void SelectPacking()
+    {
+        PlayerPrefs.SetInt("PackingNumber", PackingNumber);
+    }
+
+    public void LoadPacking()
+    {
+        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+    }
+
+    public void NextPacking()
+    {
+        PackingNumber++;
+        if (PackingNumber >= Packings.Length)
+        {
+            PackingNumber = 0;
+        }
+
+        ShowPackings();
+    }
+
+    public void BackPacking()
+    {
+        PackingNumber--;
+        if (PackingNumber < 0)
+        {
+            PackingNumber = Packings.Length - 1;
+        }
+
+        ShowPackings();
+    }
+
+    public void ShowPackings()
+    {
+        for (int i = 0; i < Packings.Length; i++)
+        {
+            Packings[i].SetActive(false);
+        }
+
+        Packings[PackingNumber].SetActive(true);
+    }
+
+    public void SelectDashboard()
+    {
+        PlayerPrefs.SetInt("DashboardNumber", DashboardNumber);
+    }
+
+    public void LoadDashboard()
+    {
+        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+    }
+
+    public void NextDashboard()
+    {
+        DashboardNumber++;
+        if (DashboardNumber >= Dashboards.Length)
+        {
+            DashboardNumber = 0;
+        }
+
+        ShowDashboards();
+    }
+
+    public void BackDashboard()
+    {
+        DashboardNumber--;
+        if (DashboardNumber < 0)
+        {
+            DashboardNumber = Dashboards.Length - 1;
+        }
+
+        ShowDashboards();
+    }
+
+    public void ShowDashboards()
+    {
+        for (int i = 0; i < Dashboards.Length; i++)
+        {
+            Dashboards[i].SetActive(false);
+        }
+
+        Dashboards[DashboardNumber].SetActive(true);
+    }
+
+    public void SelectGlasso()
+    {
+        PlayerPrefs.SetInt("GlassoNumber", GlassoNumber);
+    }
+
+    public void LoadGlasso()
+    {
+        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+    }
+
+    public void NextGlasso()
+    {
+        GlassoNumber++;
+        if (GlassoNumber >= Glassos.Length)
+        {
+            GlassoNumber = 0;
+        }
+
+        ShowGlassos();
+    }
+
+    public void BackGlasso()
+    {
+        GlassoNumber--;
+        if (GlassoNumber < 0)
+        {
+            GlassoNumber = Glassos.Length - 1;
+        }
+
+        ShowGlassos();
+    }
+
+    public void ShowGlassos()
+    {
+        for (int i = 0; i < Glassos.Length; i++)
+        {
+            Glassos[i].SetActive(false);
+        }
+
+        Glassos[GlassoNumber].SetActive(true);
+    }
+}

@@ -1,0 +1,667 @@
+using UnityEngine;
+
+/// <summary>
+/// Same behavior as VehicleConfiguratorA with the same PlayerPrefs keys, so a choice saved by one
+/// is loaded by the other at its start.
+/// </summary>
+public class VehicleConfiguratorB : MonoBehaviour {
+
+    public int ColorNumber;
+    public int WheelaNumber;
+    public int WheelbNumber;
+    public int WheelcNumber;
+    public int WheeldNumber;
+    public int BalNumber;
+    public int EzoNumber;
+    public int GlassNumber;
+    public int LabelNumber;
+    public int PackingNumber;
+    public int DashboardNumber;
+    public int GlassoNumber;
+    public GameObject[] Colors;
+    public GameObject[] Wheelas;
+    public GameObject[] Wheelbs;
+    public GameObject[] Wheelcs;
+    public GameObject[] Wheelds;
+    public GameObject[] Bals;
+    public GameObject[] Ezos;
+    public GameObject[] Glasss;
+    public GameObject[] Labels;
+    public GameObject[] Packings;
+    public GameObject[] Dashboards;
+    public GameObject[] Glassos;
+
+    // Use this for initialization
+    void Start () {
+        // Order matters only within a pair: the loaded value must be in place before the matching
+        // Show uses it as an index.
+        LoadColor();
+        ShowColors();
+
+        LoadWheela();
+        ShowWheelas();
+
+        LoadWheelb();
+        ShowWheelbs();
+
+        LoadWheelc();
+        ShowWheelcs();
+
+        LoadWheeld();
+        ShowWheelds();
+
+        LoadBal();
+        ShowBals();
+
+        LoadEzo();
+        ShowEzos();
+
+        LoadGlass();
+        ShowGlasss();
+
+        LoadLabel();
+        ShowLabels();
+
+        LoadPacking();
+        ShowPackings();
+
+        LoadDashboard();
+        ShowDashboards();
+
+        LoadGlasso();
+        ShowGlassos();
+    }
+
+    //color
+    public void SelectColor()
+    {
+        // Writes the key the other configurator also reads; the last saved value wins for both.
+        PlayerPrefs.SetInt("ColorNumber", ColorNumber);
+    }
+
+    public void LoadColor()
+    {
+        // 0 when nothing is saved; not checked against Colors.Length.
+        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+    }
+    
+
+    public void NextColor()
+    {
+        // Wraps to 0 after the last color; with 4 colors, 3 steps to 0.
+        ColorNumber = ColorNumber + 1;
+        
+
+        if (ColorNumber >= Colors.Length )
+        {
+            ColorNumber = 0;
+        }
+
+        ShowColors();
+    }
+
+    public void BackColor()
+    {
+        // Wraps to the last color below 0; with 4 colors, 0 steps to 3.
+        ColorNumber = ColorNumber - 1;
+        
+
+        if (ColorNumber < 0)
+        {
+            // An empty Colors array makes this -1, and ShowColors then throws.
+            ColorNumber = Colors.Length - 1;
+        }
+        ShowColors();
+
+    }
+
+    /// <summary>
+    /// Hide all, then show one; the chosen element must be assigned in the inspector.
+    /// </summary>
+    public void ShowColors()
+    {
+        for (int i = 0; i < Colors.Length; i++)
+        {
+            Colors[i].SetActive(false);
+        }
+        Colors[ColorNumber].SetActive(true);
+    }
+
+    //wheela
+
+    public void SelectWheela()
+    {
+        // Saved only on request; Next and Back change the view without saving.
+        PlayerPrefs.SetInt("WheelaNumber", WheelaNumber);
+    }
+
+    public void LoadWheela()
+    {
+        // Missing key gives 0, the first wheel option.
+        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+    }
+
+
+    public void NextWheela()
+    {
+        WheelaNumber = WheelaNumber + 1;
+
+
+        if (WheelaNumber >= Wheelas.Length)
+        {
+            WheelaNumber = 0;
+        }
+
+        ShowWheelas();
+    }
+
+    public void BackWheela()
+    {
+        WheelaNumber = WheelaNumber - 1;
+
+
+        if (WheelaNumber < 0)
+        {
+            WheelaNumber = Wheelas.Length - 1;
+        }
+        ShowWheelas();
+
+    }
+
+    public void ShowWheelas()
+    {
+        for (int i = 0; i < Wheelas.Length; i++)
+        {
+            Wheelas[i].SetActive(false);
+        }
+        Wheelas[WheelaNumber].SetActive(true);
+    }
+
+
+    //wheelb
+
+    public void SelectWheelb()
+    {
+        PlayerPrefs.SetInt("WheelbNumber", WheelbNumber);
+    }
+
+    public void LoadWheelb()
+    {
+        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+    }
+
+
+    public void NextWheelb()
+    {
+        WheelbNumber = WheelbNumber + 1;
+
+
+        if (WheelbNumber >= Wheelbs.Length)
+        {
+            WheelbNumber = 0;
+        }
+
+        ShowWheelbs();
+    }
+
+    public void BackWheelb()
+    {
+        WheelbNumber = WheelbNumber - 1;
+
+
+        if (WheelbNumber < 0)
+        {
+            WheelbNumber = Wheelbs.Length - 1;
+        }
+        ShowWheelbs();
+
+    }
+
+    public void ShowWheelbs()
+    {
+        for (int i = 0; i < Wheelbs.Length; i++)
+        {
+            Wheelbs[i].SetActive(false);
+        }
+        Wheelbs[WheelbNumber].SetActive(true);
+    }
+
+
+    //wheelc
+
+    public void SelectWheelc()
+    {
+        PlayerPrefs.SetInt("WheelcNumber", WheelcNumber);
+    }
+
+    public void LoadWheelc()
+    {
+        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+    }
+
+
+    public void NextWheelc()
+    {
+        WheelcNumber = WheelcNumber + 1;
+
+
+        if (WheelcNumber >= Wheelcs.Length)
+        {
+            WheelcNumber = 0;
+        }
+
+        ShowWheelcs();
+    }
+
+    public void BackWheelc()
+    {
+        WheelcNumber = WheelcNumber - 1;
+
+
+        if (WheelcNumber < 0)
+        {
+            WheelcNumber = Wheelcs.Length - 1;
+        }
+        ShowWheelcs();
+
+    }
+
+    public void ShowWheelcs()
+    {
+        for (int i = 0; i < Wheelcs.Length; i++)
+        {
+            Wheelcs[i].SetActive(false);
+        }
+        Wheelcs[WheelcNumber].SetActive(true);
+    }
+
+
+    //wheeld
+
+    public void SelectWheeld()
+    {
+        PlayerPrefs.SetInt("WheeldNumber", WheeldNumber);
+    }
+
+    public void LoadWheeld()
+    {
+        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+    }
+
+
+    public void NextWheeld()
+    {
+        WheeldNumber = WheeldNumber + 1;
+
+
+        if (WheeldNumber >= Wheelds.Length)
+        {
+            WheeldNumber = 0;
+        }
+
+        ShowWheelds();
+    }
+
+    public void BackWheeld()
+    {
+        WheeldNumber = WheeldNumber - 1;
+
+
+        if (WheeldNumber < 0)
+        {
+            WheeldNumber = Wheelds.Length - 1;
+        }
+        ShowWheelds();
+
+    }
+
+    public void ShowWheelds()
+    {
+        for (int i = 0; i < Wheelds.Length; i++)
+        {
+            Wheelds[i].SetActive(false);
+        }
+        Wheelds[WheeldNumber].SetActive(true);
+    }
+
+    //bal
+
+    public void SelectBal()
+    {
+        // Uses the same key as the other configurator.
+        PlayerPrefs.SetInt("BalNumber", BalNumber);
+    }
+
+    public void LoadBal()
+    {
+        BalNumber = PlayerPrefs.GetInt("BalNumber");
+    }
+
+
+    public void NextBal()
+    {
+        BalNumber = BalNumber + 1;
+
+
+        if (BalNumber >= Bals.Length)
+        {
+            BalNumber = 0;
+        }
+
+        ShowBals();
+    }
+
+    public void BackBal()
+    {
+        BalNumber = BalNumber - 1;
+
+
+        if (BalNumber < 0)
+        {
+            BalNumber = Bals.Length - 1;
+        }
+        ShowBals();
+
+    }
+
+    public void ShowBals()
+    {
+        for (int i = 0; i < Bals.Length; i++)
+        {
+            Bals[i].SetActive(false);
+        }
+        Bals[BalNumber].SetActive(true);
+    }
+
+
+
+    //ezo
+
+    public void SelectEzo()
+    {
+        PlayerPrefs.SetInt("EzoNumber", EzoNumber);
+    }
+
+    public void LoadEzo()
+    {
+        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+    }
+
+
+    public void NextEzo()
+    {
+        EzoNumber = EzoNumber + 1;
+
+
+        if (EzoNumber >= Ezos.Length)
+        {
+            EzoNumber = 0;
+        }
+
+        ShowEzos();
+    }
+
+    public void BackEzo()
+    {
+        EzoNumber = EzoNumber - 1;
+
+
+        if (EzoNumber < 0)
+        {
+            EzoNumber = Ezos.Length - 1;
+        }
+        ShowEzos();
+
+    }
+
+    public void ShowEzos()
+    {
+        for (int i = 0; i < Ezos.Length; i++)
+        {
+            Ezos[i].SetActive(false);
+        }
+        Ezos[EzoNumber].SetActive(true);
+    }
+
+
+    //glass
+
+    public void SelectGlass()
+    {
+        // Glass and Glasso are independent parts with separate keys.
+        PlayerPrefs.SetInt("GlassNumber", GlassNumber);
+    }
+
+    public void LoadGlass()
+    {
+        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+    }
+
+
+    public void NextGlass()
+    {
+        GlassNumber = GlassNumber + 1;
+
+
+        if (GlassNumber >= Glasss.Length)
+        {
+            GlassNumber = 0;
+        }
+
+        ShowGlasss();
+    }
+
+    public void BackGlass()
+    {
+        GlassNumber = GlassNumber - 1;
+
+
+        if (GlassNumber < 0)
+        {
+            GlassNumber = Glasss.Length - 1;
+        }
+        ShowGlasss();
+
+    }
+
+    public void ShowGlasss()
+    {
+        for (int i = 0; i < Glasss.Length; i++)
+        {
+            Glasss[i].SetActive(false);
+        }
+        Glasss[GlassNumber].SetActive(true);
+    }
+
+    //label
+    public void SelectLabel()
+    {
+        PlayerPrefs.SetInt("LabelNumber", LabelNumber);
+    }
+
+    public void LoadLabel()
+    {
+        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+    }
+
+
+    public void NextLabel()
+    {
+        LabelNumber = LabelNumber + 1;
+
+
+        if (LabelNumber >= Labels.Length)
+        {
+            LabelNumber = 0;
+        }
+
+        ShowLabels();
+    }
+
+    public void BackLabel()
+    {
+        LabelNumber = LabelNumber - 1;
+
+
+        if (LabelNumber < 0)
+        {
+            LabelNumber = Labels.Length - 1;
+        }
+        ShowLabels();
+
+    }
+
+    public void ShowLabels()
+    {
+        for (int i = 0; i < Labels.Length; i++)
+        {
+            Labels[i].SetActive(false);
+        }
+        Labels[LabelNumber].SetActive(true);
+    }
+
+
+    //packing
+    public void SelectPacking()
+    {
+        PlayerPrefs.SetInt("PackingNumber", PackingNumber);
+    }
+
+    public void LoadPacking()
+    {
+        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+    }
+
+
+    public void NextPacking()
+    {
+        PackingNumber = PackingNumber + 1;
+
+
+        if (PackingNumber >= Packings.Length)
+        {
+            PackingNumber = 0;
+        }
+
+        ShowPackings();
+    }
+
+    public void BackPacking()
+    {
+        PackingNumber = PackingNumber - 1;
+
+
+        if (PackingNumber < 0)
+        {
+            PackingNumber = Packings.Length - 1;
+        }
+        ShowPackings();
+
+    }
+
+    public void ShowPackings()
+    {
+        for (int i = 0; i < Packings.Length; i++)
+        {
+            Packings[i].SetActive(false);
+        }
+        Packings[PackingNumber].SetActive(true);
+    }
+
+
+    //dashboard
+    public void SelectDashboard()
+    {
+        PlayerPrefs.SetInt("DashboardNumber", DashboardNumber);
+    }
+
+    public void LoadDashboard()
+    {
+        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+    }
+
+
+    public void NextDashboard()
+    {
+        DashboardNumber = DashboardNumber + 1;
+
+
+        if (DashboardNumber >= Dashboards.Length)
+        {
+            DashboardNumber = 0;
+        }
+
+        ShowDashboards();
+    }
+
+    public void BackDashboard()
+    {
+        DashboardNumber = DashboardNumber - 1;
+
+
+        if (DashboardNumber < 0)
+        {
+            DashboardNumber = Dashboards.Length - 1;
+        }
+        ShowDashboards();
+
+    }
+
+    public void ShowDashboards()
+    {
+        for (int i = 0; i < Dashboards.Length; i++)
+        {
+            Dashboards[i].SetActive(false);
+        }
+        Dashboards[DashboardNumber].SetActive(true);
+    }
+
+    //glasso
+    public void SelectGlasso()
+    {
+        // Must be called separately; no Select saves all parts at once.
+        PlayerPrefs.SetInt("GlassoNumber", GlassoNumber);
+    }
+
+    public void LoadGlasso()
+    {
+        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+    }
+
+
+    public void NextGlasso()
+    {
+        GlassoNumber = GlassoNumber + 1;
+
+
+        if (GlassoNumber >= Glassos.Length)
+        {
+            GlassoNumber = 0;
+        }
+
+        ShowGlassos();
+    }
+
+    public void BackGlasso()
+    {
+        GlassoNumber = GlassoNumber - 1;
+
+
+        if (GlassoNumber < 0)
+        {
+            GlassoNumber = Glassos.Length - 1;
+        }
+        ShowGlassos();
+
+    }
+
+    public void ShowGlassos()
+    {
+        for (int i = 0; i < Glassos.Length; i++)
+        {
+            Glassos[i].SetActive(false);
+        }
+        // Throws if the index is outside the array, for example a saved index from a longer list.
+        Glassos[GlassoNumber].SetActive(true);
+    }
+}

@@ -1,0 +1,572 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+/// <summary>
+/// Customization picker with the same twelve parts and the same PlayerPrefs keys as saipab, so a
+/// choice saved in either one is what the other loads.
+/// </summary>
+public class xantia : MonoBehaviour
+{
+
+    /// <summary>
+    /// Each index must stay between 0 and its array's Length - 1. A loaded value is used as stored,
+    /// so saved indexes must fit this object's arrays too, not just saipab's.
+    /// </summary>
+    public int ColorNumber;
+    public int WheelaNumber;
+    public int WheelbNumber;
+    public int WheelcNumber;
+    public int WheeldNumber;
+    public int BalNumber;
+    public int EzoNumber;
+    public int GlassNumber;
+    public int LabelNumber;
+    public int PackingNumber;
+    public int DashboardNumber;
+    public int GlassoNumber;
+
+    /// <summary>
+    /// Every array needs at least one element and no null entries, because each Show method
+    /// disables all of them before enabling the chosen one.
+    /// </summary>
+    public GameObject[] Colors;
+    public GameObject[] Wheelas;
+    public GameObject[] Wheelbs;
+    public GameObject[] Wheelcs;
+    public GameObject[] Wheelds;
+    public GameObject[] Bals;
+    public GameObject[] Ezos;
+    public GameObject[] Glasss;
+    public GameObject[] Labels;
+    public GameObject[] Packings;
+    public GameObject[] Dashboards;
+    public GameObject[] Glassos;
+
+    /// <summary>
+    /// Load runs before Show for each part, so the saved index is displayed. A key that was never
+    /// saved reads as 0, which shows the first element.
+    /// </summary>
+    private void Start()
+    {
+
+        LoadColor();
+        ShowColors();
+
+        LoadWheela();
+        ShowWheelas();
+
+        LoadWheelb();
+        ShowWheelbs();
+
+        LoadWheelc();
+        ShowWheelcs();
+
+        LoadWheeld();
+        ShowWheelds();
+
+        LoadBal();
+        ShowBals();
+
+        LoadEzo();
+        ShowEzos();
+
+        LoadGlass();
+        ShowGlasss();
+
+        LoadLabel();
+        ShowLabels();
+
+        LoadPacking();
+        ShowPackings();
+
+        LoadDashboard();
+        ShowDashboards();
+
+        LoadGlasso();
+        ShowGlassos();
+
+
+    }
+
+
+
+    /// <summary>
+    /// The only place this key is written. Next and Back only change the display, so the choice is
+    /// lost on reload unless Select is called.
+    /// </summary>
+    public void SelectColor()
+    {
+        PlayerPrefs.SetInt("ColorNumber", ColorNumber);
+    }
+    public void LoadColor()
+    {
+        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+    }
+    /// <summary>
+    /// Wraps forward: with 5 colors, 4 becomes 0.
+    /// </summary>
+    public void NextColor()
+    {
+        ColorNumber++;
+        if (ColorNumber >= Colors.Length)
+        {
+            ColorNumber = 0;
+        }
+        ShowColors();
+    }
+    /// <summary>
+    /// Wraps backward: with 5 colors, 0 becomes 4. An empty array gives -1 and Show throws.
+    /// </summary>
+    public void BackColor()
+    {
+        ColorNumber--;
+        if (ColorNumber < 0)
+        {
+            ColorNumber = Colors.Length - 1;
+        }
+        ShowColors();
+    }
+    /// <summary>
+    /// Clearing all elements first ensures only the chosen one is active.
+    /// </summary>
+    public void ShowColors()
+    {
+        for (int i = 0; i < Colors.Length; i++)
+        {
+            Colors[i].SetActive(false);
+        }
+        Colors[ColorNumber].SetActive(true);
+    }
+
+
+    public void SelectWheela()
+    {
+        PlayerPrefs.SetInt("WheelaNumber", WheelaNumber);
+    }
+    public void LoadWheela()
+    {
+        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+    }
+    public void NextWheela()
+    {
+        WheelaNumber++;
+        if (WheelaNumber >= Wheelas.Length)
+        {
+            WheelaNumber = 0;
+        }
+        ShowWheelas();
+    }
+    public void BackWheela()
+    {
+        WheelaNumber--;
+        if (WheelaNumber < 0)
+        {
+            WheelaNumber = Wheelas.Length - 1;
+        }
+        ShowWheelas();
+    }
+    /// <summary>
+    /// Throws if Wheelas is empty or WheelaNumber is out of range.
+    /// </summary>
+    public void ShowWheelas()
+    {
+        for (int i = 0; i < Wheelas.Length; i++)
+        {
+            Wheelas[i].SetActive(false);
+        }
+        Wheelas[WheelaNumber].SetActive(true);
+    }
+
+
+    public void SelectWheelb()
+    {
+        PlayerPrefs.SetInt("WheelbNumber", WheelbNumber);
+    }
+    public void LoadWheelb()
+    {
+        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+    }
+    public void NextWheelb()
+    {
+        WheelbNumber++;
+        if (WheelbNumber >= Wheelbs.Length)
+        {
+            WheelbNumber = 0;
+        }
+        ShowWheelbs();
+    }
+    public void BackWheelb()
+    {
+        WheelbNumber--;
+        if (WheelbNumber < 0)
+        {
+            WheelbNumber = Wheelbs.Length - 1;
+        }
+        ShowWheelbs();
+    }
+    /// <summary>
+    /// Throws if Wheelbs is empty or WheelbNumber is out of range.
+    /// </summary>
+    public void ShowWheelbs()
+    {
+        for (int i = 0; i < Wheelbs.Length; i++)
+        {
+            Wheelbs[i].SetActive(false);
+        }
+        Wheelbs[WheelbNumber].SetActive(true);
+    }
+
+
+    public void SelectWheelc()
+    {
+        PlayerPrefs.SetInt("WheelcNumber", WheelcNumber);
+    }
+    public void LoadWheelc()
+    {
+        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+    }
+    public void NextWheelc()
+    {
+        WheelcNumber++;
+        if (WheelcNumber >= Wheelcs.Length)
+        {
+            WheelcNumber = 0;
+        }
+        ShowWheelcs();
+    }
+    public void BackWheelc()
+    {
+        WheelcNumber--;
+        if (WheelcNumber < 0)
+        {
+            WheelcNumber = Wheelcs.Length - 1;
+        }
+        ShowWheelcs();
+    }
+    /// <summary>
+    /// Throws if Wheelcs is empty or WheelcNumber is out of range.
+    /// </summary>
+    public void ShowWheelcs()
+    {
+        for (int i = 0; i < Wheelcs.Length; i++)
+        {
+            Wheelcs[i].SetActive(false);
+        }
+        Wheelcs[WheelcNumber].SetActive(true);
+    }
+
+
+    public void SelectWheeld()
+    {
+        PlayerPrefs.SetInt("WheeldNumber", WheeldNumber);
+    }
+    public void LoadWheeld()
+    {
+        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+    }
+    public void NextWheeld()
+    {
+        WheeldNumber++;
+        if (WheeldNumber >= Wheelds.Length)
+        {
+            WheeldNumber = 0;
+        }
+        ShowWheelds();
+    }
+    public void BackWheeld()
+    {
+        WheeldNumber--;
+        if (WheeldNumber < 0)
+        {
+            WheeldNumber = Wheelds.Length - 1;
+        }
+        ShowWheelds();
+    }
+    /// <summary>
+    /// Throws if Wheelds is empty or WheeldNumber is out of range.
+    /// </summary>
+    public void ShowWheelds()
+    {
+        for (int i = 0; i < Wheelds.Length; i++)
+        {
+            Wheelds[i].SetActive(false);
+        }
+        Wheelds[WheeldNumber].SetActive(true);
+    }
+
+
+    public void SelectBal()
+    {
+        PlayerPrefs.SetInt("BalNumber", BalNumber);
+    }
+    public void LoadBal()
+    {
+        BalNumber = PlayerPrefs.GetInt("BalNumber");
+    }
+    public void NextBal()
+    {
+        BalNumber++;
+        if (BalNumber >= Bals.Length)
+        {
+            BalNumber = 0;
+        }
+        ShowBals();
+    }
+    public void BackBal()
+    {
+        BalNumber--;
+        if (BalNumber < 0)
+        {
+            BalNumber = Bals.Length - 1;
+        }
+        ShowBals();
+    }
+    /// <summary>
+    /// Throws if Bals is empty or BalNumber is out of range.
+    /// </summary>
+    public void ShowBals()
+    {
+        for (int i = 0; i < Bals.Length; i++)
+        {
+            Bals[i].SetActive(false);
+        }
+        Bals[BalNumber].SetActive(true);
+    }
+
+
+    public void SelectEzo()
+    {
+        PlayerPrefs.SetInt("EzoNumber", EzoNumber);
+    }
+    public void LoadEzo()
+    {
+        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+    }
+    public void NextEzo()
+    {
+        EzoNumber++;
+        if (EzoNumber >= Ezos.Length)
+        {
+            EzoNumber = 0;
+        }
+        ShowEzos();
+    }
+    public void BackEzo()
+    {
+        EzoNumber--;
+        if (EzoNumber < 0)
+        {
+            EzoNumber = Ezos.Length - 1;
+        }
+        ShowEzos();
+    }
+    /// <summary>
+    /// Throws if Ezos is empty or EzoNumber is out of range.
+    /// </summary>
+    public void ShowEzos()
+    {
+        for (int i = 0; i < Ezos.Length; i++)
+        {
+            Ezos[i].SetActive(false);
+        }
+        Ezos[EzoNumber].SetActive(true);
+    }
+
+
+
+    public void SelectGlass()
+    {
+        PlayerPrefs.SetInt("GlassNumber", GlassNumber);
+    }
+    public void LoadGlass()
+    {
+        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+    }
+    public void NextGlass()
+    {
+        GlassNumber++;
+        if (GlassNumber >= Glasss.Length)
+        {
+            GlassNumber = 0;
+        }
+        ShowGlasss();
+    }
+    public void BackGlass()
+    {
+        GlassNumber--;
+        if (GlassNumber < 0)
+        {
+            GlassNumber = Glasss.Length - 1;
+        }
+        ShowGlasss();
+    }
+    /// <summary>
+    /// Throws if Glasss is empty or GlassNumber is out of range.
+    /// </summary>
+    public void ShowGlasss()
+    {
+        for (int i = 0; i < Glasss.Length; i++)
+        {
+            Glasss[i].SetActive(false);
+        }
+        Glasss[GlassNumber].SetActive(true);
+    }
+
+
+    public void SelectLabel()
+    {
+        PlayerPrefs.SetInt("LabelNumber", LabelNumber);
+    }
+    public void LoadLabel()
+    {
+        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+    }
+    public void NextLabel()
+    {
+        LabelNumber++;
+        if (LabelNumber >= Labels.Length)
+        {
+            LabelNumber = 0;
+        }
+        ShowLabels();
+    }
+    public void BackLabel()
+    {
+        LabelNumber--;
+        if (LabelNumber < 0)
+        {
+            LabelNumber = Labels.Length - 1;
+        }
+        ShowLabels();
+    }
+    /// <summary>
+    /// Throws if Labels is empty or LabelNumber is out of range.
+    /// </summary>
+    public void ShowLabels()
+    {
+        for (int i = 0; i < Labels.Length; i++)
+        {
+            Labels[i].SetActive(false);
+        }
+        Labels[LabelNumber].SetActive(true);
+    }
+
+
+    public void SelectPacking()
+    {
+        PlayerPrefs.SetInt("PackingNumber", PackingNumber);
+    }
+    public void LoadPacking()
+    {
+        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+    }
+    public void NextPacking()
+    {
+        PackingNumber++;
+        if (PackingNumber >= Packings.Length)
+        {
+            PackingNumber = 0;
+        }
+        ShowPackings();
+    }
+    public void BackPacking()
+    {
+        PackingNumber--;
+        if (PackingNumber < 0)
+        {
+            PackingNumber = Packings.Length - 1;
+        }
+        ShowPackings();
+    }
+    /// <summary>
+    /// Throws if Packings is empty or PackingNumber is out of range.
+    /// </summary>
+    public void ShowPackings()
+    {
+        for (int i = 0; i < Packings.Length; i++)
+        {
+            Packings[i].SetActive(false);
+        }
+        Packings[PackingNumber].SetActive(true);
+    }
+
+
+    public void SelectDashboard()
+    {
+        PlayerPrefs.SetInt("DashboardNumber", DashboardNumber);
+    }
+    public void LoadDashboard()
+    {
+        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+    }
+    public void NextDashboard()
+    {
+        DashboardNumber++;
+        if (DashboardNumber >= Dashboards.Length)
+        {
+            DashboardNumber = 0;
+        }
+        ShowDashboards();
+    }
+    public void BackDashboard()
+    {
+        DashboardNumber--;
+        if (DashboardNumber < 0)
+        {
+            DashboardNumber = Dashboards.Length - 1;
+        }
+        ShowDashboards();
+    }
+    /// <summary>
+    /// Throws if Dashboards is empty or DashboardNumber is out of range.
+    /// </summary>
+    public void ShowDashboards()
+    {
+        for (int i = 0; i < Dashboards.Length; i++)
+        {
+            Dashboards[i].SetActive(false);
+        }
+        Dashboards[DashboardNumber].SetActive(true);
+    }
+
+
+
+    public void SelectGlasso()
+    {
+        PlayerPrefs.SetInt("GlassoNumber", GlassoNumber);
+    }
+    public void LoadGlasso()
+    {
+        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+    }
+    public void NextGlasso()
+    {
+        GlassoNumber++;
+        if (GlassoNumber >= Glassos.Length)
+        {
+            GlassoNumber = 0;
+        }
+        ShowGlassos();
+    }
+    public void BackGlasso()
+    {
+        GlassoNumber--;
+        if (GlassoNumber < 0)
+        {
+            GlassoNumber = Glassos.Length - 1;
+        }
+        ShowGlassos();
+    }
+    /// <summary>
+    /// Throws if Glassos is empty or GlassoNumber is out of range.
+    /// </summary>
+    public void ShowGlassos()
+    {
+        for (int i = 0; i < Glassos.Length; i++)
+        {
+            Glassos[i].SetActive(false);
+        }
+        Glassos[GlassoNumber].SetActive(true);
+    }
+}
