@@ -90,12 +90,12 @@ ShowGlassos();
     }
 
     /// <summary>
-    /// The stored value is used as is; a value saved when the array was longer than it is now makes
-    /// ShowColors throw.
+    /// The stored value is clamped to the array; a value saved when the array was longer than it is
+    /// now shows the last colour.
     /// </summary>
     public void LoadColor()
     {
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
 
     /// <summary>
@@ -152,7 +152,7 @@ ShowGlassos();
 
     public void LoadWheela()
     {
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
 
     public void NextWheela()
@@ -195,7 +195,7 @@ ShowGlassos();
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
 
     public void NextWheelb()
@@ -237,7 +237,7 @@ ShowGlassos();
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
 
     public void NextWheelc()
@@ -279,7 +279,7 @@ ShowGlassos();
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
 
     public void NextWheeld()
@@ -321,7 +321,7 @@ ShowGlassos();
 
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
 
     public void NextBal()
@@ -363,7 +363,7 @@ ShowGlassos();
 
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
 
     public void NextEzo()
@@ -405,7 +405,7 @@ ShowGlassos();
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
 
     public void NextGlass()
@@ -447,7 +447,7 @@ ShowGlassos();
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
 
     public void NextLabel()
@@ -489,7 +489,7 @@ ShowGlassos();
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
 
     public void NextPacking()
@@ -531,7 +531,7 @@ ShowGlassos();
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
 
     public void NextDashboard()
@@ -573,7 +573,7 @@ ShowGlassos();
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
 
     public void NextGlasso()

@@ -90,11 +90,11 @@ ShowGlassos();
     }
 
     /// <summary>
-    /// A stored index beyond the current array length is not clamped and makes ShowColors throw.
+    /// A stored index beyond the current array length is clamped to the last colour.
     /// </summary>
     public void LoadColor()
     {
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
 
     /// <summary>
@@ -150,7 +150,7 @@ ShowGlassos();
 
     public void LoadWheela()
     {
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
 
     public void NextWheela()
@@ -193,7 +193,7 @@ ShowGlassos();
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
 
     public void NextWheelb()
@@ -235,7 +235,7 @@ ShowGlassos();
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
 
     public void NextWheelc()
@@ -277,7 +277,7 @@ ShowGlassos();
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
 
     public void NextWheeld()
@@ -319,7 +319,7 @@ ShowGlassos();
 
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
 
     public void NextBal()
@@ -361,7 +361,7 @@ ShowGlassos();
 
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
 
     public void NextEzo()
@@ -403,7 +403,7 @@ ShowGlassos();
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
 
     public void NextGlass()
@@ -445,7 +445,7 @@ ShowGlassos();
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
 
     public void NextLabel()
@@ -487,7 +487,7 @@ ShowGlassos();
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
 
     public void NextPacking()
@@ -529,7 +529,7 @@ ShowGlassos();
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
 
     public void NextDashboard()
@@ -571,7 +571,7 @@ ShowGlassos();
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
 
     public void NextGlasso()

@@ -79,9 +79,9 @@ public class Renu : MonoBehaviour
     {
         // GetInt returns 0 when the key has never been saved, so a first run shows option 0. This
         // always overwrites the field's earlier value, including any set in the Inspector. The
-        // saved number is not checked against the array length, so it must still be a valid index
-        // when ShowColors runs.
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        // saved number is clamped to the array, so a number saved for a longer array shows the last
+        // option.
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
     public void NextColor()
     {
@@ -122,7 +122,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadWheela()
     {
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
     public void NextWheela()
     {
@@ -156,7 +156,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
     public void NextWheelb()
     {
@@ -190,7 +190,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
     public void NextWheelc()
     {
@@ -224,7 +224,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
     public void NextWheeld()
     {
@@ -258,7 +258,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
     public void NextBal()
     {
@@ -292,7 +292,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
     public void NextEzo()
     {
@@ -326,7 +326,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
     public void NextGlass()
     {
@@ -360,7 +360,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
     public void NextLabel()
     {
@@ -394,7 +394,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
     public void NextPacking()
     {
@@ -428,7 +428,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
     public void NextDashboard()
     {
@@ -462,7 +462,7 @@ public class Renu : MonoBehaviour
     }
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
     public void NextGlasso()
     {

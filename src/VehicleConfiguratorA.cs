@@ -35,7 +35,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
     // Use this for initialization
     void Start () {
         // Each part is loaded before it is shown, because Show indexes the array with the loaded
-        // value; a saved index beyond a shorter array throws here.
+        // value; a saved index beyond a shorter array is clamped to its last element.
         LoadColor();
         ShowColors();
 
@@ -84,8 +84,8 @@ public class VehicleConfiguratorA : MonoBehaviour {
     public void LoadColor()
     {
         // GetInt returns 0 when the key was never saved, so a first run shows the first option;
-        // nothing clamps a saved value to the current array length.
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        // a saved value is clamped to the current array length.
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
     
 
@@ -143,7 +143,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
     public void LoadWheela()
     {
         // A missing key yields 0, so the first wheel option is the default.
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
 
 
@@ -195,7 +195,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
 
 
@@ -244,7 +244,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
 
 
@@ -293,7 +293,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
 
 
@@ -342,7 +342,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
 
 
@@ -392,7 +392,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
 
 
@@ -443,7 +443,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
 
 
@@ -490,7 +490,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
 
 
@@ -538,7 +538,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
 
 
@@ -586,7 +586,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
 
 
@@ -634,7 +634,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
 
 
@@ -670,8 +670,7 @@ public class VehicleConfiguratorA : MonoBehaviour {
         {
             Glassos[i].SetActive(false);
         }
-        // Throws when the saved or stepped index does not fit the array, for example after options
-        // were removed.
+        // Throws when the index does not fit the array, for example an empty one.
         Glassos[GlassoNumber].SetActive(true);
     }
 }

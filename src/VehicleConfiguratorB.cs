@@ -81,8 +81,8 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadColor()
     {
-        // 0 when nothing is saved; not checked against Colors.Length.
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        // 0 when nothing is saved; clamped to Colors.Length - 1.
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
     
 
@@ -138,7 +138,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
     public void LoadWheela()
     {
         // Missing key gives 0, the first wheel option.
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
 
 
@@ -187,7 +187,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
 
 
@@ -236,7 +236,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
 
 
@@ -285,7 +285,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
 
 
@@ -334,7 +334,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
 
 
@@ -384,7 +384,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
 
 
@@ -434,7 +434,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
 
 
@@ -481,7 +481,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
 
 
@@ -529,7 +529,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
 
 
@@ -577,7 +577,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
 
 
@@ -625,7 +625,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
 
 
@@ -661,7 +661,7 @@ public class VehicleConfiguratorB : MonoBehaviour {
         {
             Glassos[i].SetActive(false);
         }
-        // Throws if the index is outside the array, for example a saved index from a longer list.
+        // Throws if the index is outside the array.
         Glassos[GlassoNumber].SetActive(true);
     }
 }

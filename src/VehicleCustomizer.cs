@@ -3,8 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Drives a set of per-part variant selectors. Each part has an index field and a GameObject array,
 /// and exactly one array element is active after its Show method runs. The index is kept in the
-/// range 0 to Length-1 by Next and Back, but not by Load, which takes whatever integer PlayerPrefs
-/// holds.
+/// range 0 to Length-1 by Next and Back, and by Load, which clamps the integer PlayerPrefs holds.
 /// </summary>
 public class VehicleCustomizer : MonoBehaviour {
 
@@ -70,8 +69,7 @@ public class VehicleCustomizer : MonoBehaviour {
     void Start ()
     {
         // A saved index beyond the current array length, for example 5 saved when Colors now has 3
-        // items, is not clamped. ShowColors then throws, and the parts after it in Start are never
-        // loaded or shown.
+        // items, is clamped, so ShowColors shows the last colour.
         LoadColor();
         ShowColors();
 
@@ -149,7 +147,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadColor()
     {
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
 
     /// <summary>
@@ -192,8 +190,7 @@ public class VehicleCustomizer : MonoBehaviour {
             Colors[i].SetActive(false);
         }
 
-        // Throws if ColorNumber is out of range, which can happen after LoadColor reads a stale or
-        // foreign value.
+        // Throws if ColorNumber is out of range.
         Colors[ColorNumber].SetActive(true);
     }
 
@@ -205,7 +202,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadWheela()
     {
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
 
     public void NextWheela()
@@ -249,7 +246,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
 
     public void NextWheelb()
@@ -291,7 +288,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
 
     public void NextWheelc()
@@ -335,7 +332,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
 
     public void NextWheeld()
@@ -378,7 +375,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadHood()
     {
-        HoodNumber = PlayerPrefs.GetInt("HoodNumber");
+        HoodNumber = Mathf.Clamp(PlayerPrefs.GetInt("HoodNumber"), 0, Hoods.Length - 1);
     }
 
     public void NextHood()
@@ -427,7 +424,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadRoof()
     {
-        RoofNumber = PlayerPrefs.GetInt("RoofNumber");
+        RoofNumber = Mathf.Clamp(PlayerPrefs.GetInt("RoofNumber"), 0, Roofs.Length - 1);
     }
 
     /// <summary>
@@ -473,7 +470,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
 
     public void NextBal()
@@ -516,7 +513,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
 
     public void NextEzo()
@@ -559,7 +556,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadLight()
     {
-        LightNumber = PlayerPrefs.GetInt("LightNumber");
+        LightNumber = Mathf.Clamp(PlayerPrefs.GetInt("LightNumber"), 0, Lights.Length - 1);
     }
 
     public void NextLight()
@@ -603,7 +600,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadLighto()
     {
-        LightoNumber = PlayerPrefs.GetInt("LightoNumber");
+        LightoNumber = Mathf.Clamp(PlayerPrefs.GetInt("LightoNumber"), 0, Lightos.Length - 1);
     }
 
     public void NextLighto()
@@ -647,7 +644,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
 
     public void NextGlass()
@@ -690,7 +687,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
 
     public void NextLabel()
@@ -733,7 +730,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
 
     public void NextPacking()
@@ -776,7 +773,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadFarman()
     {
-        FarmanNumber = PlayerPrefs.GetInt("FarmanNumber");
+        FarmanNumber = Mathf.Clamp(PlayerPrefs.GetInt("FarmanNumber"), 0, Farmans.Length - 1);
     }
 
     public void NextFarman()
@@ -819,7 +816,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
 
     public void NextDashboard()
@@ -862,7 +859,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadPendant()
     {
-        PendantNumber = PlayerPrefs.GetInt("PendantNumber");
+        PendantNumber = Mathf.Clamp(PlayerPrefs.GetInt("PendantNumber"), 0, Pendants.Length - 1);
     }
 
     public void NextPendant()
@@ -905,7 +902,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadEmuji()
     {
-        EmujiNumber = PlayerPrefs.GetInt("EmujiNumber");
+        EmujiNumber = Mathf.Clamp(PlayerPrefs.GetInt("EmujiNumber"), 0, Emujis.Length - 1);
     }
 
     public void NextEmuji()
@@ -948,7 +945,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadDoor()
     {
-        DoorNumber = PlayerPrefs.GetInt("DoorNumber");
+        DoorNumber = Mathf.Clamp(PlayerPrefs.GetInt("DoorNumber"), 0, Doors.Length - 1);
     }
 
     public void NextDoor()
@@ -991,7 +988,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
 
     public void NextGlasso()
@@ -1034,7 +1031,7 @@ public class VehicleCustomizer : MonoBehaviour {
 
     public void LoadGhire()
     {
-        GhireNumber = PlayerPrefs.GetInt("GhireNumber");
+        GhireNumber = Mathf.Clamp(PlayerPrefs.GetInt("GhireNumber"), 0, Ghires.Length - 1);
     }
 
     public void NextGhire()

@@ -3,8 +3,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Each part keeps an index into its array of variant objects, and exactly that one variant is
-/// shown. Each array must hold at least one element, and the stored index must stay within 0 to
-/// Length - 1.
+/// shown. Each array must hold at least one element, and the index must stay within 0 to
+/// Length - 1; Load clamps the stored one.
 /// </summary>
 public class VehicleCustomizer2 : MonoBehaviour
 {
@@ -99,7 +99,7 @@ public class VehicleCustomizer2 : MonoBehaviour
     /// </summary>
     public void LoadColor()
     {
-        ColorNumber = PlayerPrefs.GetInt( "ColorNumber" );
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt( "ColorNumber" ), 0, Colors.Length - 1);
     }
 
     /// <summary>
@@ -161,7 +161,7 @@ public class VehicleCustomizer2 : MonoBehaviour
     public void LoadWheela()
     {
         // A missing key gives 0, the first wheel variant.
-        WheelaNumber = PlayerPrefs.GetInt( "WheelaNumber" );
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheelaNumber" ), 0, Wheelas.Length - 1);
     }
 
     public void NextWheela()
@@ -208,7 +208,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt( "WheelbNumber" );
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheelbNumber" ), 0, Wheelbs.Length - 1);
     }
 
     public void NextWheelb()
@@ -250,7 +250,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt( "WheelcNumber" );
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheelcNumber" ), 0, Wheelcs.Length - 1);
     }
 
     public void NextWheelc()
@@ -292,7 +292,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt( "WheeldNumber" );
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheeldNumber" ), 0, Wheelds.Length - 1);
     }
 
     public void NextWheeld()
@@ -339,7 +339,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt( "BalNumber" );
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt( "BalNumber" ), 0, Bals.Length - 1);
     }
 
     public void NextBal()
@@ -383,7 +383,7 @@ public class VehicleCustomizer2 : MonoBehaviour
     /// </summary>
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt( "EzoNumber" );
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt( "EzoNumber" ), 0, Ezos.Length - 1);
     }
 
     public void NextEzo()
@@ -424,7 +424,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt( "GlassNumber" );
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt( "GlassNumber" ), 0, Glasss.Length - 1);
     }
 
     public void NextGlass()
@@ -469,7 +469,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt( "LabelNumber" );
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt( "LabelNumber" ), 0, Labels.Length - 1);
     }
 
     public void NextLabel()
@@ -510,7 +510,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt( "PackingNumber" );
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt( "PackingNumber" ), 0, Packings.Length - 1);
     }
 
     public void NextPacking()
@@ -554,7 +554,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt( "DashboardNumber" );
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt( "DashboardNumber" ), 0, Dashboards.Length - 1);
     }
 
     public void NextDashboard()
@@ -595,7 +595,7 @@ public class VehicleCustomizer2 : MonoBehaviour
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt( "GlassoNumber" );
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt( "GlassoNumber" ), 0, Glassos.Length - 1);
     }
 
     public void NextGlasso()

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Same per-part pattern as VehicleCustomizer, over fewer parts. It uses identical PlayerPrefs key
 /// names, so both classes read and write the same stored indices. An index saved by one can be out
-/// of range for the other's arrays when they differ in length.
+/// of range for the other's arrays when they differ in length; Load clamps it to the last element.
 /// </summary>
 public class VehicleCustomizerCompact : MonoBehaviour {
 
@@ -35,7 +35,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     /// <summary>
     /// Load precedes Show for each part, as in VehicleCustomizer. An out-of-range stored index
-    /// makes that part's Show throw and stops the remaining parts in Start.
+    /// is clamped, so that part shows its last variant.
     /// </summary>
     void Start ()
     {
@@ -86,7 +86,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadColor()
     {
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
 
     /// <summary>
@@ -140,7 +140,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadWheela()
     {
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
 
     public void NextWheela()
@@ -184,7 +184,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
 
     public void NextWheelb()
@@ -226,7 +226,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
 
     public void NextWheelc()
@@ -270,7 +270,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
 
     public void NextWheeld()
@@ -313,7 +313,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
 
     public void NextBal()
@@ -356,7 +356,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
 
     public void NextEzo()
@@ -399,7 +399,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
 
     public void NextGlass()
@@ -442,7 +442,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
 
     public void NextLabel()
@@ -485,7 +485,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
 
     public void NextPacking()
@@ -528,7 +528,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
 
     public void NextDashboard()
@@ -571,7 +571,7 @@ public class VehicleCustomizerCompact : MonoBehaviour {
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
 
     public void NextGlasso()

@@ -10,7 +10,7 @@ public class VehiclePartSelector : MonoBehaviour
 {
 	/// <summary>
 	/// Each index is only valid while it lies in 0 to Length-1 of its array. Next and Back keep it
-	/// in that range, but a value set in the Inspector or loaded from PlayerPrefs is used as is.
+	/// in that range and Load clamps it, but a value set in the Inspector is used as is.
 	/// </summary>
 	public int ColorNumber;
 	public int WheelaNumber;
@@ -99,12 +99,12 @@ public class VehiclePartSelector : MonoBehaviour
 
 	/// <summary>
 	/// GetInt returns 0 when the key is missing, so on first launch the first variant shows. A
-	/// stored value larger than the array, for example one saved while the array was longer, is not
-	/// clamped and makes ShowColors throw.
+	/// stored value larger than the array, for example one saved while the array was longer, is
+	/// clamped to the last variant.
 	/// </summary>
 	public void LoadColor()
 	{
-		ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+		ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
 	}
 
 	/// <summary>
@@ -156,7 +156,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadWheela()
 	{
-		WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+		WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
 	}
 
 	public void NextWheela()
@@ -195,7 +195,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadWheelb()
 	{
-		WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+		WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
 	}
 
 	public void NextWheelb()
@@ -235,7 +235,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadWheelc()
 	{
-		WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+		WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
 	}
 
 	public void NextWheelc()
@@ -276,7 +276,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadWheeld()
 	{
-		WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+		WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
 	}
 
 	public void NextWheeld()
@@ -316,7 +316,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadBal()
 	{
-		BalNumber = PlayerPrefs.GetInt("BalNumber");
+		BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
 	}
 
 	public void NextBal()
@@ -357,7 +357,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadEzo()
 	{
-		EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+		EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
 	}
 
 	public void NextEzo()
@@ -397,7 +397,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadGlass()
 	{
-		GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+		GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
 	}
 
 	public void NextGlass()
@@ -438,7 +438,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadLabel()
 	{
-		LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+		LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
 	}
 
 	public void NextLabel()
@@ -478,7 +478,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadPacking()
 	{
-		PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+		PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
 	}
 
 	public void NextPacking()
@@ -518,7 +518,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadDashboard()
 	{
-		DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+		DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
 	}
 
 	public void NextDashboard()
@@ -563,7 +563,7 @@ public class VehiclePartSelector : MonoBehaviour
 
 	public void LoadGlasso()
 	{
-		GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+		GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
 	}
 
 	public void NextGlasso()

@@ -8,8 +8,8 @@ using UnityEngine.UI;
 public class VehiclePartSelectorAlt : MonoBehaviour
 {
 	/// <summary>
-	/// Each index must stay in 0 to Length-1 of its array. Next and Back keep it in that range, but
-	/// Inspector and loaded values are not checked.
+	/// Each index must stay in 0 to Length-1 of its array. Next and Back keep it in that range and
+	/// Load clamps it, but Inspector values are not checked.
 	/// </summary>
 	public int ColorNumber;
 	public int WheelaNumber;
@@ -96,11 +96,11 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 	}
 
 	/// <summary>
-	/// A missing key yields 0. An out-of-range stored value is kept and causes ShowColors to throw.
+	/// A missing key yields 0. An out-of-range stored value is clamped to the array.
 	/// </summary>
 	public void LoadColor()
 	{
-		ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+		ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
 	}
 
 	/// <summary>
@@ -152,7 +152,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadWheela()
 	{
-		WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+		WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
 	}
 
 	public void NextWheela()
@@ -191,7 +191,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadWheelb()
 	{
-		WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+		WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
 	}
 
 	public void NextWheelb()
@@ -231,7 +231,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadWheelc()
 	{
-		WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+		WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
 	}
 
 	public void NextWheelc()
@@ -272,7 +272,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadWheeld()
 	{
-		WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+		WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
 	}
 
 	public void NextWheeld()
@@ -312,7 +312,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadBal()
 	{
-		BalNumber = PlayerPrefs.GetInt("BalNumber");
+		BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
 	}
 
 	public void NextBal()
@@ -353,7 +353,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadEzo()
 	{
-		EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+		EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
 	}
 
 	public void NextEzo()
@@ -393,7 +393,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadGlass()
 	{
-		GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+		GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
 	}
 
 	public void NextGlass()
@@ -434,7 +434,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadLabel()
 	{
-		LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+		LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
 	}
 
 	public void NextLabel()
@@ -474,7 +474,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadPacking()
 	{
-		PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+		PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
 	}
 
 	public void NextPacking()
@@ -514,7 +514,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadDashboard()
 	{
-		DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+		DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
 	}
 
 	public void NextDashboard()
@@ -559,7 +559,7 @@ public class VehiclePartSelectorAlt : MonoBehaviour
 
 	public void LoadGlasso()
 	{
-		GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+		GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
 	}
 
 	public void NextGlasso()

@@ -93,7 +93,7 @@ public class saipaa : MonoBehaviour
     public void LoadColor()
     {
         // When no value has been stored this yields 0.
-        ColorNumber = PlayerPrefs.GetInt( "ColorNumber" );
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt( "ColorNumber" ), 0, Colors.Length - 1);
     }
 
     /// <summary>
@@ -150,7 +150,7 @@ public class saipaa : MonoBehaviour
     public void LoadWheela()
     {
         // A missing key gives the first wheel variant.
-        WheelaNumber = PlayerPrefs.GetInt( "WheelaNumber" );
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheelaNumber" ), 0, Wheelas.Length - 1);
     }
 
     public void NextWheela()
@@ -195,7 +195,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt( "WheelbNumber" );
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheelbNumber" ), 0, Wheelbs.Length - 1);
     }
 
     public void NextWheelb()
@@ -237,7 +237,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt( "WheelcNumber" );
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheelcNumber" ), 0, Wheelcs.Length - 1);
     }
 
     public void NextWheelc()
@@ -279,7 +279,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt( "WheeldNumber" );
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt( "WheeldNumber" ), 0, Wheelds.Length - 1);
     }
 
     public void NextWheeld()
@@ -324,7 +324,7 @@ public class saipaa : MonoBehaviour
     public void LoadBal()
     {
         // The first variant is used when the key is absent.
-        BalNumber = PlayerPrefs.GetInt( "BalNumber" );
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt( "BalNumber" ), 0, Bals.Length - 1);
     }
 
     public void NextBal()
@@ -365,7 +365,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt( "EzoNumber" );
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt( "EzoNumber" ), 0, Ezos.Length - 1);
     }
 
     public void NextEzo()
@@ -406,7 +406,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt( "GlassNumber" );
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt( "GlassNumber" ), 0, Glasss.Length - 1);
     }
 
     public void NextGlass()
@@ -450,7 +450,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt( "LabelNumber" );
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt( "LabelNumber" ), 0, Labels.Length - 1);
     }
 
     public void NextLabel()
@@ -491,7 +491,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt( "PackingNumber" );
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt( "PackingNumber" ), 0, Packings.Length - 1);
     }
 
     public void NextPacking()
@@ -535,7 +535,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt( "DashboardNumber" );
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt( "DashboardNumber" ), 0, Dashboards.Length - 1);
     }
 
     public void NextDashboard()
@@ -576,7 +576,7 @@ public class saipaa : MonoBehaviour
 
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt( "GlassoNumber" );
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt( "GlassoNumber" ), 0, Glassos.Length - 1);
     }
 
     public void NextGlasso()

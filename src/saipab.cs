@@ -11,8 +11,8 @@ public class saipab : MonoBehaviour
 {
 
     /// <summary>
-    /// Each index must stay between 0 and its array's Length - 1. Next and Back keep it there, but
-    /// a loaded value is shown as stored, so saved values must fit the current arrays.
+    /// Each index must stay between 0 and its array's Length - 1. Next and Back keep it there, and
+    /// a loaded value is clamped to the current arrays.
     /// </summary>
     public int ColorNumber;
     public int WheelaNumber;
@@ -103,7 +103,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadColor()
     {
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
     /// <summary>
     /// Wraps forward: with 4 colors, 3 becomes 0.
@@ -149,7 +149,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadWheela()
     {
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
     public void NextWheela()
     {
@@ -188,7 +188,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
     public void NextWheelb()
     {
@@ -227,7 +227,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
     public void NextWheelc()
     {
@@ -266,7 +266,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
     public void NextWheeld()
     {
@@ -305,7 +305,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
     public void NextBal()
     {
@@ -344,7 +344,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
     public void NextEzo()
     {
@@ -384,7 +384,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
     public void NextGlass()
     {
@@ -423,7 +423,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
     public void NextLabel()
     {
@@ -462,7 +462,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
     public void NextPacking()
     {
@@ -501,7 +501,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
     public void NextDashboard()
     {
@@ -541,7 +541,7 @@ public class saipab : MonoBehaviour
     }
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
     public void NextGlasso()
     {

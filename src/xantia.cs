@@ -10,8 +10,8 @@ public class xantia : MonoBehaviour
 {
 
     /// <summary>
-    /// Each index must stay between 0 and its array's Length - 1. A loaded value is used as stored,
-    /// so saved indexes must fit this object's arrays too, not just saipab's.
+    /// Each index must stay between 0 and its array's Length - 1. A loaded value is clamped to this
+    /// object's arrays, so saved indexes need not fit saipab's.
     /// </summary>
     public int ColorNumber;
     public int WheelaNumber;
@@ -101,7 +101,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadColor()
     {
-        ColorNumber = PlayerPrefs.GetInt("ColorNumber");
+        ColorNumber = Mathf.Clamp(PlayerPrefs.GetInt("ColorNumber"), 0, Colors.Length - 1);
     }
     /// <summary>
     /// Wraps forward: with 5 colors, 4 becomes 0.
@@ -146,7 +146,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadWheela()
     {
-        WheelaNumber = PlayerPrefs.GetInt("WheelaNumber");
+        WheelaNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelaNumber"), 0, Wheelas.Length - 1);
     }
     public void NextWheela()
     {
@@ -185,7 +185,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadWheelb()
     {
-        WheelbNumber = PlayerPrefs.GetInt("WheelbNumber");
+        WheelbNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelbNumber"), 0, Wheelbs.Length - 1);
     }
     public void NextWheelb()
     {
@@ -224,7 +224,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadWheelc()
     {
-        WheelcNumber = PlayerPrefs.GetInt("WheelcNumber");
+        WheelcNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheelcNumber"), 0, Wheelcs.Length - 1);
     }
     public void NextWheelc()
     {
@@ -263,7 +263,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadWheeld()
     {
-        WheeldNumber = PlayerPrefs.GetInt("WheeldNumber");
+        WheeldNumber = Mathf.Clamp(PlayerPrefs.GetInt("WheeldNumber"), 0, Wheelds.Length - 1);
     }
     public void NextWheeld()
     {
@@ -302,7 +302,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadBal()
     {
-        BalNumber = PlayerPrefs.GetInt("BalNumber");
+        BalNumber = Mathf.Clamp(PlayerPrefs.GetInt("BalNumber"), 0, Bals.Length - 1);
     }
     public void NextBal()
     {
@@ -341,7 +341,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadEzo()
     {
-        EzoNumber = PlayerPrefs.GetInt("EzoNumber");
+        EzoNumber = Mathf.Clamp(PlayerPrefs.GetInt("EzoNumber"), 0, Ezos.Length - 1);
     }
     public void NextEzo()
     {
@@ -381,7 +381,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadGlass()
     {
-        GlassNumber = PlayerPrefs.GetInt("GlassNumber");
+        GlassNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassNumber"), 0, Glasss.Length - 1);
     }
     public void NextGlass()
     {
@@ -420,7 +420,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadLabel()
     {
-        LabelNumber = PlayerPrefs.GetInt("LabelNumber");
+        LabelNumber = Mathf.Clamp(PlayerPrefs.GetInt("LabelNumber"), 0, Labels.Length - 1);
     }
     public void NextLabel()
     {
@@ -459,7 +459,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadPacking()
     {
-        PackingNumber = PlayerPrefs.GetInt("PackingNumber");
+        PackingNumber = Mathf.Clamp(PlayerPrefs.GetInt("PackingNumber"), 0, Packings.Length - 1);
     }
     public void NextPacking()
     {
@@ -498,7 +498,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadDashboard()
     {
-        DashboardNumber = PlayerPrefs.GetInt("DashboardNumber");
+        DashboardNumber = Mathf.Clamp(PlayerPrefs.GetInt("DashboardNumber"), 0, Dashboards.Length - 1);
     }
     public void NextDashboard()
     {
@@ -538,7 +538,7 @@ public class xantia : MonoBehaviour
     }
     public void LoadGlasso()
     {
-        GlassoNumber = PlayerPrefs.GetInt("GlassoNumber");
+        GlassoNumber = Mathf.Clamp(PlayerPrefs.GetInt("GlassoNumber"), 0, Glassos.Length - 1);
     }
     public void NextGlasso()
     {

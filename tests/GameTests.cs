@@ -85,6 +85,20 @@ public class GameTests : IDisposable
         MonoBehaviour restarted = Started(type, variants);
         for (int p = 0; p < parts.Length; p++)
             Assert.Equal(new[] { p + 1 }, Active(parts[p].GetValue(restarted)));
+
+        // A screen sharing the keys but holding one more variant saves its last one, past the end of
+        // this screen's arrays: this screen then shows its own last variant.
+        MonoBehaviour longer = Started(type, variants + 1);
+        for (int p = 0; p < parts.Length; p++)
+        {
+            string part = parts[p].Name[..^1];
+            for (int step = 0; step <= p + 1; step++)
+                Click(longer, "Back", part);
+            Click(longer, "Select", part);
+        }
+        MonoBehaviour shorter = Started(type, variants);
+        for (int p = 0; p < parts.Length; p++)
+            Assert.Equal(new[] { variants - 1 }, Active(parts[p].GetValue(shorter)));
     }
 
     [Fact]

@@ -63,6 +63,12 @@ namespace UnityEngine
         {
             return Math.Clamp(value, 0f, 1f);
         }
+
+        // The lower bound is checked first, so with max below min the result is max.
+        public static int Clamp(int value, int min, int max)
+        {
+            return value < min ? min : value > max ? max : value;
+        }
     }
 
     public static class Application
